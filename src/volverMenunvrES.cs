@@ -23,7 +23,7 @@ public class volverMenunvrES : MonoBehaviour {
 		// Si le estamos apuntando, el color del objeto es blanco
 		else if (gazing)
 		{
-			gameObject.GetComponent<Renderer>().material.color=Color.white;;
+			gameObject.GetComponent<Renderer>().material.color=Color.white;
 		
 		}
 		// Si no, el color de la cara es rojo.
